@@ -146,7 +146,7 @@ namespace Obsalin
                     string prefix = StringHelper.GetBetween(PhoneFormat.Text, "%G0", "D%");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] phnInitials = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None);
+                        string[] phnInitials = FilterPhoneInitial.Text.Split(new[] { "," }, StringSplitOptions.None);
                         List<string> initials = new List<string>();
                         foreach (string phnInitial in phnInitials)
                         {
