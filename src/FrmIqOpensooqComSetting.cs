@@ -123,7 +123,7 @@ namespace Obsalin
             LblOptions.Text = cTexts.Options;
             IsSaveOnlyHasPhone.Text = cTexts.IsSaveOnlyHasPhone;
             LblInterval.Text = cTexts.Interval;
-            LblIntervalList.Text = cTexts.GetDetail;
+            LblIntervalList.Text = cTexts.GetList;
             LblIntervalNextPage.Text = cTexts.NextPage;
             LblIntervalDetail.Text = cTexts.GetDetail;
             LblSecond1.Text = cTexts.Seconds;

@@ -37,6 +37,7 @@ public class OptionsDialogTests
         using (var form = Open(Session(cfg)))
         {
             Assert.Equal(CT.Current.Options, form.Text);
+            Assert.NotEqual(Text(form, "LblIntervalDetail"), Text(form, "LblIntervalList"));
             Assert.Equal("user1", Text(form, "Username"));
             Assert.Equal("", Text(form, "Password"));
             Assert.Equal(0, Find<ComboBox>(form, "PhoneFormat").SelectedIndex);
