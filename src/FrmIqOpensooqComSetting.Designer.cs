@@ -296,7 +296,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(544, 381);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmIqOpensooqComSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmIqOpensooqComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);

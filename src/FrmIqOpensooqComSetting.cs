@@ -67,7 +67,7 @@ namespace Obsalin
         }
 
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmIqOpensooqComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
