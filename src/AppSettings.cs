@@ -1,44 +1,19 @@
-using System.Diagnostics;
 namespace Obsalin
 {
 	public class AppSettings
 	{
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string phoneFormat;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string filterPhoneInitial;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string username;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string password;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private bool isSaveOnlyHasPhone;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int intervalListMin;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int intervalListMax;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int intervalNextPageMin;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int intervalNextPageMax;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int intervalDetailMin;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private int intervalDetailMax;
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private string filterUrls;
-		public string PhoneFormat{get=> phoneFormat;set=> phoneFormat=value;}
-		public string FilterPhoneInitial{get=> filterPhoneInitial;set=> filterPhoneInitial=value;}
-		public string Username{get=> username;set=> username=value;}
-		public string Password{get=> password;set=> password=value;}
-		public bool IsSaveOnlyHasPhone{get=> isSaveOnlyHasPhone;set=> isSaveOnlyHasPhone=value;}
-		public int IntervalListMin{get=> intervalListMin;set=> intervalListMin=value;}
-		public int IntervalListMax{get=> intervalListMax;set=> intervalListMax=value;}
-		public int IntervalNextPageMin{get=> intervalNextPageMin;set=> intervalNextPageMin=value;}
-		public int IntervalNextPageMax{get=> intervalNextPageMax;set=> intervalNextPageMax=value;}
-		public int IntervalDetailMin{get=> intervalDetailMin;set=> intervalDetailMin=value;}
-		public int IntervalDetailMax{get=> intervalDetailMax;set=> intervalDetailMax=value;}
-		public string FilterUrls{get=> filterUrls;set=> filterUrls=value;}
+		public string PhoneFormat { get; set; }
+		public string FilterPhoneInitial { get; set; }
+		public string Username { get; set; }
+		public string Password { get; set; }
+		public bool IsSaveOnlyHasPhone { get; set; }
+		public int IntervalListMin { get; set; }
+		public int IntervalListMax { get; set; }
+		public int IntervalNextPageMin { get; set; }
+		public int IntervalNextPageMax { get; set; }
+		public int IntervalDetailMin { get; set; }
+		public int IntervalDetailMax { get; set; }
+		public string FilterUrls { get; set; }
 		public AppSettings()
 		{
 			Username="໎ຒໟ໓໑";
